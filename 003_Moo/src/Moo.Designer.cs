@@ -15,6 +15,9 @@ namespace Moo
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon(IContainer) does not join components, so the tray icon is
+                // disposed here; left to its finalizer, it breaks the exit once a tray holds it.
+                notifyIcon1.Dispose();
             }
             base.Dispose(disposing);
         }
