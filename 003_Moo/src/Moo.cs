@@ -364,18 +364,9 @@ namespace Moo
             }
         }
 
-        //转换字符串对含'的替换
+        //字符串原样传递，含'的文本由参数化查询处理
         private string CheckString(string str)
         {
-            // Doubles every single quote, for example "it's" becomes "it''s". The result is passed
-            // to MooManager as is. Text without a quote comes back unchanged.
-            string tempStr = "";
-            if (str.IndexOf("'") != -1)
-            {
-                tempStr = str.Replace("'", "''");
-                str = tempStr;
-            }
-
             return str;
         }
 
@@ -525,7 +516,7 @@ namespace Moo
             try
             {
                 // Index 2 is the URL column, so the record is looked up by URL text rather than by
-                // ID. The quote doubling matches how the URL was stored.
+                // ID.
                 string str = listView1.SelectedItems[0].SubItems[2].Text;
                 UserURL userurl = new UserURL();
                 userurl = mm.sel(CheckString(str));

@@ -105,6 +105,19 @@ namespace Moo.Tests
         }
 
         [Fact]
+        public void ViewShowsAQuoteAsItWasTyped()
+        {
+            mm.add(new Models.UserURL { Url = "http://q.test/it's", UrlName = "Q", UserPassword = "it's", TypeID = 1 });
+            Start();
+
+            Get<ListView>("listView1").Items[0].Selected = true;
+            Raise("tsmsel_Click");
+
+            Assert.Equal("http://q.test/it's", Get<TextBox>("txturldo").Text);
+            Assert.Equal("it's", Get<TextBox>("txtuserPassworddo").Text);
+        }
+
+        [Fact]
         public void FetchPutsThePageTitleIntoTheNameBox()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
