@@ -259,6 +259,7 @@ namespace Moo.DAL
                 URL.UserEmail = dr["userEmail"].ToString();
                 URL.UserOther = dr["userOther"].ToString();
                 URL.UrlAbout = dr["urlAbout"].ToString();
+                URL.TypeID = Convert.ToInt32(dr["typeID"]);
 
                 l.Add(URL);
             }

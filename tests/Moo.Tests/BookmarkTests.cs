@@ -99,11 +99,13 @@ namespace Moo.Tests
         [Fact]
         public void SearchFindsNamesContainingThePart()
         {
+            mm.insType("Work");
             mm.add(Bookmark("http://a.test/", "My News Site"));
-            mm.add(Bookmark("http://b.test/", "newsletter"));
+            mm.add(Bookmark("http://b.test/", "newsletter", 2));
             mm.add(Bookmark("http://c.test/", "Mail"));
 
             Assert.Equal(new[] { "My News Site", "newsletter" }, mm.ifsel("news").Select(u => u.UrlName));
+            Assert.Equal(new[] { 1, 2 }, mm.ifsel("news").Select(u => u.TypeID));
             Assert.Empty(mm.ifsel("nothing"));
         }
     }
