@@ -85,9 +85,9 @@ namespace Moo
             // panelview0 stays in front and the edit boxes stay locked until llabgo_LinkClicked
             // succeeds. With 0, the list panel opens directly. With no user at all, either way
             // leads to the registration panel panelview7.
-            int i = this.createState();
             try
             {
+                int i = this.createState();
                 if (i == 1)//保护密码
                 {
                     // Setting Checked raises checkstate_CheckedChanged, which writes the same
@@ -1367,6 +1367,8 @@ namespace Moo
                 Encoding enc = Encoding.GetEncoding("GB2312");
                 StreamReader sr = new StreamReader(myStream, enc);
                 strResult = sr.ReadToEnd();
+                sr.Close();
+                hwrs.Close();
             }
             catch
             {
@@ -1390,6 +1392,8 @@ namespace Moo
                 Encoding enc = Encoding.GetEncoding("UTF-8");
                 StreamReader sr = new StreamReader(myStream, enc);
                 strResult = sr.ReadToEnd();
+                sr.Close();
+                hwrs.Close();
             }
             catch
             {
@@ -1440,7 +1444,7 @@ namespace Moo
             MessageBox.Show("此功能还不完善，当获取不到网站名称时请手动添加，获取速度受当前网速影响；当UTF-8编码格式获取网页名称显示乱码，可以尝试使用GB2312","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
         }
 
-        //关键字如果不含http则补上http://
+        //关键字如果不含http或https则补上http://
         private string urlIndexOfHttp()
         {
             string stringUrl = txturl.Text.Trim();
@@ -1449,7 +1453,7 @@ namespace Moo
             bool tag = false;
             for (int i = 0; i < array.Length; i++)
             {
-                if (array[i] == str)
+                if (array[i] == str || array[i] == str + "s")
                 {
                     tag = true;
                 }
@@ -1630,8 +1634,14 @@ namespace Moo
                 // ReadInt32 reads the first four bytes written by createState(int) as a
                 // little-endian integer. A file shorter than four bytes throws here, and Moo_Load
                 // then falls into its catch branch.
-                readi = br.ReadInt32();
-                fs.Close();
+                try
+                {
+                    readi = br.ReadInt32();
+                }
+                finally
+                {
+                    fs.Close();
+                }
             }
             return readi;
         }

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -75,6 +76,7 @@ namespace Moo.Tests
         public void ProtectionOffIsStoredAndTheNextStartOpensTheList()
         {
             mm.add("alice", "pw");
+            mm.add(new Models.UserURL { Url = "http://a.test/", UrlName = "A", TypeID = 1 });
             Start();
             CheckBox protection = Get<CheckBox>("checkstate");
             Assert.True(protection.Checked);
@@ -86,6 +88,10 @@ namespace Moo.Tests
             Assert.False(Get<CheckBox>("checkstate").Checked);
             Assert.True(Get<Panel>("panelview1").Visible);
             Assert.False(Get<Panel>("panelview0").Visible);
+
+            File.WriteAllBytes("Moo.data ", new byte[0]);
+            Start();
+            Assert.Single(Get<ListView>("listView1").Items);
         }
 
         [Fact]
@@ -150,6 +156,9 @@ namespace Moo.Tests
             url.Text = "http://127.0.0.1:" + port + "/gb";
             Raise("llabtitle_LinkClicked_1");
             Assert.Equal("国标页面", name.Text);
+
+            url.Text = "https://127.0.0.1:" + port + "/";
+            Assert.Equal(url.Text, typeof(global::Moo.Moo).GetMethod("urlIndexOfHttp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
 
             serving.Join();
             server.Close();
