@@ -1,7 +1,6 @@
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -158,7 +157,7 @@ namespace Moo.Tests
             Assert.Equal("国标页面", name.Text);
 
             url.Text = "https://127.0.0.1:" + port + "/";
-            Assert.Equal(url.Text, typeof(global::Moo.Moo).GetMethod("urlIndexOfHttp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            Assert.Equal(url.Text, typeof(global::Moo.Moo).GetMethod("urlIndexOfHttp", Private).Invoke(form, null));
 
             serving.Join();
             server.Close();

@@ -42,7 +42,7 @@ namespace Moo.Tests
     /// </summary>
     public abstract class MooFormTest : MooTest
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        protected const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         protected global::Moo.Moo form;
 
         /// <summary>Starts the form as Program.Main does; showing it runs Moo_Load.</summary>
