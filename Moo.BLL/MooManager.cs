@@ -42,9 +42,9 @@ namespace Moo.BLL
         /// <summary>
         /// 删除
         /// </summary>
-        public int del(int url)
+        public int del(int urlID)
         {
-            return ms.del(url);
+            return ms.del(urlID);
         }
         /// <summary>
         /// 修改

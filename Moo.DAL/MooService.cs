@@ -133,10 +133,10 @@ namespace Moo.DAL
             cmd = new SQLiteCommand(sql1, conn);
             cmd.Parameters.AddWithValue("@url", urlstring);
             SQLiteDataReader read = cmd.ExecuteReader();
-            bool syzz = read.Read();
+            bool exists = read.Read();
             read.Close();
             conn.Close();
-            if (syzz)
+            if (exists)
             {
                 i = 0;
             }
@@ -162,12 +162,12 @@ namespace Moo.DAL
         /// <summary>
         /// 删除列
         /// </summary>
-        /// <param name="url">要删除的书签的ID</param>
+        /// <param name="urlID">要删除的书签的ID</param>
         /// <returns>受影响的行数</returns>
-        public int del(int url)
+        public int del(int urlID)
         {
             int i = 0;
-            string sql = "delete from UserURL where ID=" + url;
+            string sql = "delete from UserURL where ID=" + urlID;
             conn.Open();
             cmd = new SQLiteCommand(sql, conn);
             i = cmd.ExecuteNonQuery();
@@ -188,10 +188,10 @@ namespace Moo.DAL
             cmd = new SQLiteCommand(sql1, conn);
             cmd.Parameters.AddWithValue("@url", url.Url);
             SQLiteDataReader read = cmd.ExecuteReader();
-            bool syzz = read.Read();
+            bool exists = read.Read();
             read.Close();
             conn.Close();
-            if (syzz)
+            if (exists)
             {
                 i = 0;
             }
@@ -325,10 +325,10 @@ namespace Moo.DAL
             cmd = new SQLiteCommand(sql1, conn);
             cmd.Parameters.AddWithValue("@typeName", typeName);
             SQLiteDataReader read = cmd.ExecuteReader();
-            bool syzz = read.Read();
+            bool exists = read.Read();
             read.Close();
             conn.Close();
-            if (syzz)
+            if (exists)
             {
                 i = 0;
             }
@@ -357,10 +357,10 @@ namespace Moo.DAL
             cmd = new SQLiteCommand(sql1, conn);
             cmd.Parameters.AddWithValue("@typeName", typeName);
             SQLiteDataReader read = cmd.ExecuteReader();
-            bool syzz = read.Read();
+            bool exists = read.Read();
             read.Close();
             conn.Close();
-            if (syzz)
+            if (exists)
             {
                 i = 0;
             }
