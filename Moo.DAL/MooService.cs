@@ -119,19 +119,10 @@ namespace Moo.DAL
         public int add(UserURL url)
         {
             int i = 0;
-            string urlname = url.UrlName;
-            string urlstring = url.Url;
-            string userName = url.UserName;
-            string userPassword = url.UserPassword;
-            string userEmail = url.UserEmail;
-            string userOther = url.UserOther;
-            string urlAbout = url.UrlAbout;
-            //链接类型
-            int type = url.TypeID;
             string sql1 = "select * from UserURL where url=@url";
             conn.Open();
             cmd = new SQLiteCommand(sql1, conn);
-            cmd.Parameters.AddWithValue("@url", urlstring);
+            cmd.Parameters.AddWithValue("@url", url.Url);
             SQLiteDataReader read = cmd.ExecuteReader();
             bool exists = read.Read();
             read.Close();
@@ -146,14 +137,14 @@ namespace Moo.DAL
                 string sql = "insert into UserURL(urlname,url,userName,userPassword,userEmail,userOther,urlAbout,typeID) values (@urlname,@url,@userName,@userPassword,@userEmail,@userOther,@urlAbout,@typeID)";
                 conn.Open();
                 cmd = new SQLiteCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@urlname", urlname);
-                cmd.Parameters.AddWithValue("@url", urlstring);
-                cmd.Parameters.AddWithValue("@userName", userName);
-                cmd.Parameters.AddWithValue("@userPassword", userPassword);
-                cmd.Parameters.AddWithValue("@userEmail", userEmail);
-                cmd.Parameters.AddWithValue("@userOther", userOther);
-                cmd.Parameters.AddWithValue("@urlAbout", urlAbout);
-                cmd.Parameters.AddWithValue("@typeID", type);
+                cmd.Parameters.AddWithValue("@urlname", url.UrlName);
+                cmd.Parameters.AddWithValue("@url", url.Url);
+                cmd.Parameters.AddWithValue("@userName", url.UserName);
+                cmd.Parameters.AddWithValue("@userPassword", url.UserPassword);
+                cmd.Parameters.AddWithValue("@userEmail", url.UserEmail);
+                cmd.Parameters.AddWithValue("@userOther", url.UserOther);
+                cmd.Parameters.AddWithValue("@urlAbout", url.UrlAbout);
+                cmd.Parameters.AddWithValue("@typeID", url.TypeID);
                 i = cmd.ExecuteNonQuery();
                 conn.Close();
             }
@@ -276,7 +267,7 @@ namespace Moo.DAL
         /// <returns>所有类型</returns>
         public List<URLType> getAllType()
         {
-            List<URLType> types = new List<URLType>(); ;
+            List<URLType> types = new List<URLType>();
             string sql = "select * from URLType";
             conn.Open();
             cmd = new SQLiteCommand(sql, conn);
