@@ -384,7 +384,7 @@ namespace Moo.DAL
         }
         #endregion
         /// <summary>
-        /// 查询是否已存在用户密码，1.用户信息功能
+        /// 查询是否已存在用户密码
         /// </summary>
         /// <returns>是否存在登录账户</returns>
         public bool userIsOrNot()
@@ -403,7 +403,7 @@ namespace Moo.DAL
             return userIs;
         }
         /// <summary>
-        /// 添加登录账户,1.用户信息功能
+        /// 添加登录账户
         /// </summary>
         /// <param name="n">登录名</param>
         /// <param name="p">登录密码</param>
@@ -421,7 +421,7 @@ namespace Moo.DAL
             return i;
         }
         /// <summary>
-        /// 登录验证,1.用户信息功能
+        /// 登录验证
         /// </summary>
         /// <param name="loginName">登录名</param>
         /// <param name="loginPwd">登录密码</param>
@@ -445,7 +445,7 @@ namespace Moo.DAL
             return userLoginIs;
         }
         /// <summary>
-        /// 查询登录名,1.用户信息功能
+        /// 查询登录名
         /// </summary>
         /// <returns>登录名</returns>
         public string userLoginID()
@@ -464,7 +464,7 @@ namespace Moo.DAL
             return userName;
         }
         /// <summary>
-        /// 查询登录密码,1.用户信息功能
+        /// 查询登录密码
         /// </summary>
         /// <returns>登录密码</returns>
         public string userLoginPwd()
@@ -483,7 +483,7 @@ namespace Moo.DAL
             return userPwd;
         }
         /// <summary>
-        /// 更改登录账户,1.用户信息功能
+        /// 更改登录账户
         /// </summary>
         /// <param name="luName">新账户</param>
         /// <param name="luPwd">新密码</param>
@@ -502,7 +502,7 @@ namespace Moo.DAL
             return i;
         }
         /// <summary>
-        /// 取消账户密码,1.用户信息功能
+        /// 取消账户密码
         /// </summary>
         /// <param name="luName"></param>
         /// <returns>受影响的行数</returns>
