@@ -71,12 +71,10 @@ namespace Moo.BLL
             return ms.sel(userString);
         }
         /// <summary>
-        /// 查询书签是否重复
+        /// 按名称模糊查询书签
         /// </summary>
         public List<UserURL> ifsel(string urlName)
         {
-            // Duplicate check returns the matching list rather than a bool; an empty list means
-            // the name is free.
             return ms.ifsel(urlName);
         }
         #endregion
