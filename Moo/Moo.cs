@@ -87,7 +87,7 @@ namespace Moo
             // leads to the registration panel panelview7.
             try
             {
-                int i = this.createState();
+                int i = this.getState();
                 if (i == 1)//保护密码
                 {
                     // Setting Checked raises checkstate_CheckedChanged, which writes the same
@@ -1611,7 +1611,7 @@ namespace Moo
         }
 
         //获取状态
-        public int createState()
+        public int getState()
         {
             // Reads the protection flag from the state file. A missing file is created holding 1,
             // so protection is on by default on first run.

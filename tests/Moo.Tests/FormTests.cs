@@ -17,7 +17,7 @@ namespace Moo.Tests
 
             Assert.True(Get<Panel>("panelview7").Visible);
             Assert.False(Get<Panel>("panelview1").Visible);
-            Assert.Equal(1, form.createState());
+            Assert.Equal(1, form.getState());
         }
 
         [Fact]
@@ -81,7 +81,7 @@ namespace Moo.Tests
             Assert.True(protection.Checked);
 
             protection.Checked = false;
-            Assert.Equal(0, form.createState());
+            Assert.Equal(0, form.getState());
 
             Start();
             Assert.False(Get<CheckBox>("checkstate").Checked);
