@@ -518,8 +518,7 @@ namespace Moo
                 // Index 2 is the URL column, so the record is looked up by URL text rather than by
                 // ID.
                 string str = listView1.SelectedItems[0].SubItems[2].Text;
-                UserURL userurl = new UserURL();
-                userurl = mm.sel(CheckString(str));
+                UserURL userurl = mm.sel(CheckString(str));
                 txturldo.Text = userurl.Url;
                 txturlNamedo.Text = userurl.UrlName;
                 txtuserNamedo.Text = userurl.UserName;
@@ -563,8 +562,7 @@ namespace Moo
             try
             {
                 string str = listView1.SelectedItems[0].SubItems[2].Text;
-                UserURL userurl = new UserURL();
-                userurl = mm.sel(CheckString(str));
+                UserURL userurl = mm.sel(CheckString(str));
                 txturldo.Text = userurl.Url;
                 txturlNamedo.Text = userurl.UrlName;
                 txtuserNamedo.Text = userurl.UserName;
@@ -689,8 +687,7 @@ namespace Moo
             try
             {
                 string str = listView2.SelectedItems[0].SubItems[2].Text;
-                UserURL userurl = new UserURL();
-                userurl = mm.sel(CheckString(str));
+                UserURL userurl = mm.sel(CheckString(str));
                 txturldo.Text = userurl.Url;
                 txturlNamedo.Text = userurl.UrlName;
                 txtuserNamedo.Text = userurl.UserName;
@@ -950,8 +947,7 @@ namespace Moo
             {
                 btnupdtype.Enabled = true;
                 txtuptype.Enabled = true;
-                txtuptype.Text = comboBox1.Text.ToString();
-                int id = Convert.ToInt32(comboBox1.SelectedValue);
+                txtuptype.Text = comboBox1.Text;
             }
             else
             {
@@ -1305,7 +1301,6 @@ namespace Moo
                     txtpwd.Text = "";
                     txtnewpwd.Text = "";
                     txtnewrepwd.Text = "";
-                    labusermessage.Text = null;
                     labusermessage.Text = "欢迎您，" + mm.userLoginID();
                 }
             }
@@ -1493,21 +1488,18 @@ namespace Moo
             {
                 labmessvisible();
                 labrenamemes.Visible = true;
-                labrenamemes.Text = "";
                 labrenamemes.Text = "用户名不能为空！";
             }
             else if (!txtname.Text.Trim().Equals(mm.userLoginID()))
             {
                 labmessvisible();
                 labrenamemes.Visible = true;
-                labrenamemes.Text = "";
                 labrenamemes.Text = "用户名不存在！";
             }
             else if (!txtpwd.Text.Trim().Equals(mm.userLoginPwd()))
             {
                 labmessvisible();
                 labrepwdmes.Visible = true;
-                labrepwdmes.Text = "";
                 labrepwdmes.Text = "密码错误";
             }
             else
@@ -1602,11 +1594,6 @@ namespace Moo
             BinaryWriter bw = new BinaryWriter(fs);
             bw.Write(i); //写入
             bw.Close(); 
-            fs.Close();
-
-            fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read);
-            BinaryReader br = new BinaryReader(fs);
-            bw.Close();
             fs.Close();
         }
 
