@@ -758,13 +758,13 @@ namespace Moo
         #region 访问网址
 
         //双击访问网址
-        private void goURL(string goURL)
+        private void goURL(string url)
         {
             try
             {
                 // Process.Start hands the string to the shell, so a bare host name without a
                 // scheme is not opened in the browser. Any failure lands in the catch.
-                ProcessStartInfo start = new ProcessStartInfo(goURL); //如果不是http格式的并不会自动调用浏览器打开超链接，写成http://...格式即可用浏览器打开
+                ProcessStartInfo start = new ProcessStartInfo(url); //如果不是http格式的并不会自动调用浏览器打开超链接，写成http://...格式即可用浏览器打开
                 Process.Start(start);
             }
             catch
