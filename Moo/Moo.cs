@@ -1143,8 +1143,8 @@ namespace Moo
 
         private void llabgo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Loads the stored account first; userLoginID and userLoginPwd then return the stored
-            // name and password for the comparisons below.
+            // The result of this check is not used; the comparisons below with userLoginID and
+            // userLoginPwd decide the login.
             mm.userLoginIsOrNot(txtLoginName.Text, txtLoginPWD.Text);
             // The name is checked before the password, so a wrong name is reported even when the
             // password also differs.
