@@ -90,8 +90,8 @@ namespace Moo
                 int i = this.getState();
                 if (i == 1)//保护密码
                 {
-                    // Setting Checked raises checkstate_CheckedChanged, which writes the same
-                    // value back to the state file.
+                    // The designer already ticks the box, so this raises no
+                    // checkstate_CheckedChanged and the state file is not written again.
                     checkstate.Checked = true;
                     bool isUser = mm.userIsOrNot();
                     if (isUser == false)//没有用户
@@ -574,7 +574,7 @@ namespace Moo
                 panelVisible();
                 panelview3.Visible = true;
                 panelview3.Location = panelview0.Location;
-                // The same value is set again after the panel is shown and the style has changed.
+                // The same value is set again after the panel is shown, before the style changes.
                 comboBox3.SelectedValue = userurl.TypeID;
                 comboBox3.DropDownStyle = ComboBoxStyle.Simple;
                 comboBox3.Enabled = false;
