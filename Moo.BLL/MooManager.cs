@@ -121,11 +121,11 @@ namespace Moo.BLL
         /// <summary>
         /// 添加账户
         /// </summary>
-        public int add(string n, string p)
+        public int add(string loginName, string loginPwd)
         {
             // Overload of add(UserURL); two strings select the account insert instead of a
             // bookmark insert.
-            return ms.add(n, p);
+            return ms.add(loginName, loginPwd);
         }
         /// <summary>
         /// 检测通行证账户密码

@@ -405,17 +405,17 @@ namespace Moo.DAL
         /// <summary>
         /// 添加登录账户
         /// </summary>
-        /// <param name="n">登录名</param>
-        /// <param name="p">登录密码</param>
+        /// <param name="loginName">登录名</param>
+        /// <param name="loginPwd">登录密码</param>
         /// <returns>受影响的行数</returns>
-        public int add(string n, string p)
+        public int add(string loginName, string loginPwd)
         {
             int i = 0;
             string sql = "insert into User(LoginID,LoginPwd) values (@LoginID,@LoginPwd)";
             conn.Open();
             cmd = new SQLiteCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@LoginID", n);
-            cmd.Parameters.AddWithValue("@LoginPwd", p);
+            cmd.Parameters.AddWithValue("@LoginID", loginName);
+            cmd.Parameters.AddWithValue("@LoginPwd", loginPwd);
             i = cmd.ExecuteNonQuery();
             conn.Close();
             return i;
